@@ -37,9 +37,10 @@ namespace  SetPrt64
 			{
 				RegistryKey key = Registry.CurrentUser;
 				key = key.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64");
-				// A missing key or value throws here, leaving portnum at -1.
-				str = key.GetValue("DefaultPortNum").ToString();
+				// A missing key throws here and a missing value after the close, leaving portnum at -1.
+				object value = key.GetValue("DefaultPortNum");
 				key.Close();
+				str = value.ToString();
 				str = str.Trim();
 				portnum = Convert.ToInt32(str);
 			}
@@ -62,8 +63,9 @@ namespace  SetPrt64
 			{
 				RegistryKey key = Registry.CurrentUser;
 				key = key.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64");
-				str = key.GetValue("DefaultPortType").ToString();
+				object value = key.GetValue("DefaultPortType");
 				key.Close();
+				str = value.ToString();
 				str = str.Trim();
 				adapter = Convert.ToInt32(str);
 			}
