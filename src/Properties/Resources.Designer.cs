@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using System.Globalization;
 using System.Resources;
 using System.Runtime.CompilerServices;
 
@@ -7,8 +6,6 @@ namespace SetPrt64.Properties {
     [CompilerGenerated, GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     internal class Resources {
         private static ResourceManager resourceMan;
-
-        private static CultureInfo resourceCulture;
 
         internal static ResourceManager ResourceManager
         {
@@ -19,20 +16,10 @@ namespace SetPrt64.Properties {
             }
         }
 
-        internal static CultureInfo Culture
-        {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
-
         internal static System.Drawing.Bitmap Maxim_Logo_Small
         {
             get {
-                return (System.Drawing.Bitmap) ResourceManager.GetObject("Maxim_Logo_Small", resourceCulture);
+                return (System.Drawing.Bitmap) ResourceManager.GetObject("Maxim_Logo_Small");
             }
         }
     }
