@@ -35,8 +35,7 @@ namespace  SetPrt64
 
 			try
 			{
-				RegistryKey key = Registry.CurrentUser;
-				key = key.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64");
+				RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64");
 				// A missing key throws here and a missing value after the close, leaving portnum at -1.
 				object value = key.GetValue("DefaultPortNum");
 				key.Close();
@@ -61,8 +60,7 @@ namespace  SetPrt64
 
 			try
 			{
-				RegistryKey key = Registry.CurrentUser;
-				key = key.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64");
+				RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64");
 				object value = key.GetValue("DefaultPortType");
 				key.Close();
 				str = value.ToString();
@@ -184,10 +182,9 @@ namespace  SetPrt64
 			int adapter = 6;
 			try
 			{
-				RegistryKey key = Registry.CurrentUser;
 				// Opened writable but not created; if the key is absent, nothing is written and
 				// the exception lands in the status bar.
-				key = key.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64", true);
+				RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\Maxim Integrated Products\1-Wire Drivers\x64", true);
 				if (radioButtonUSB.Checked == true)
 					adapter = 6;
 				if (radioButtonSerial.Checked == true)
